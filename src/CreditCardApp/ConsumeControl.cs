@@ -120,7 +120,7 @@ namespace CreditCardApp
         public void LoadAllConsumeDetail()
         {
             //查询原始数据SQL
-            string oriSql = @"select cd.Id,julianday(cd.ConsumeDate) as ConsumeDate,cd.Account,ct.TypeName,cd.ShopName,cd.CurrencyName,cd.ConsumeAmount,cd.Exchange,cd.RMB,cd.PaymentOrigin,cd.HappenLocation,cd.IsRecheck from 
+            string oriSql = @"select cd.Id,date(cd.ConsumeDate) as ConsumeDate,cd.Account,ct.TypeName,cd.ShopName,cd.CurrencyName,cd.ConsumeAmount,cd.Exchange,cd.RMB,cd.PaymentOrigin,cd.HappenLocation,cd.IsRecheck from 
 ConsumeDetail cd 
 left join ConsumeType as ct on cd.Type=ct.Id";
             //获取查询条数SQL

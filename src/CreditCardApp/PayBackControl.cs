@@ -57,7 +57,7 @@ namespace CreditCardApp
             }
             BankFilterComboBox.SelectedIndex = 0;
 
-            cmdText = @"Select distinct  b.Bank || ':' || b.CardCode || ':' || b.CardDesc || ':' || @Replace(b.CardNo,6) || ':' || b.CardNo As BankAccount
+            cmdText = @"Select distinct  b.Bank || ':' || b.CardCode || ':' || b.CardDesc || ':' || Replace(b.CardNo,6) || ':' || b.CardNo As BankAccount
 						From Creditcardinfo b 
 						Order By b.Bank || ':' || b.CardCode || ':' || b.CardDesc || ':' || b.CardNo";
             dt = SqliteHelper.ExecuteDataset(cmdText).Tables[0];
@@ -88,11 +88,11 @@ namespace CreditCardApp
         private void CaculatePageNumber()
         {
             // 条件做成
-            string cmdText = @"Select count(*) From PayBack a ";
+            string cmdText = @"Select count(*) From PayBack a Where 1=1 ";
 
             if (BankFilterComboBox.SelectedIndex > 0)
             {
-                cmdText += string.Format(@" Where a.Bank = {0} ", BankFilterComboBox.SelectedItem.ToString());
+                cmdText += string.Format(@" And a.BankDesc = '{0}' ", BankFilterComboBox.SelectedItem.ToString());
             }
 
             if (BankAccountFilterComboBox.SelectedIndex > 0)
@@ -103,7 +103,7 @@ namespace CreditCardApp
 
             if (PaybackTypeFilterComboBox.SelectedIndex > 0)
             {
-                cmdText += string.Format(@" And a.ID = '{0}' ", PaybackTypeFilterComboBox.SelectedItem.ToString());
+                cmdText += string.Format(@" And a.PaybackType = '{0}' ", PaybackTypeFilterComboBox.SelectedItem.ToString());
             }
 
             // 数据量获取
@@ -134,14 +134,14 @@ namespace CreditCardApp
         {
 
             string cmdText = @"Select ID, BankDesc as Bank, PaybackDate, InAccount, PaybackType, BankAccount, CardCode, CardDesc, RepaymentCode, RepayMentDesc, CardNo
-                                From PayBack a ";
+                                From PayBack a Where 1=1 ";
             // 统计SQL
-            string cmdTextCouont = "Select count(*) From PayBack a ";
+            string cmdTextCouont = "Select count(*) From PayBack a Where 1=1 ";
 
             if (BankFilterComboBox.SelectedIndex > 0)
             {
-                cmdText += string.Format(@" Where a.Bank = {0} ", BankFilterComboBox.SelectedItem.ToString());
-                cmdTextCouont += string.Format(@" Where a.Bank = {0} ", BankFilterComboBox.SelectedItem.ToString());
+                cmdText += string.Format(@" And a.BankDesc = '{0}' ", BankFilterComboBox.SelectedItem.ToString());
+                cmdTextCouont += string.Format(@" And a.BankDesc = '{0}' ", BankFilterComboBox.SelectedItem.ToString());
             }
 
             if (BankAccountFilterComboBox.SelectedIndex > 0)
@@ -154,8 +154,8 @@ namespace CreditCardApp
 
             if (PaybackTypeFilterComboBox.SelectedIndex > 0)
             {
-                cmdText += string.Format(@" And a.ID = '{0}' ", PaybackTypeFilterComboBox.SelectedItem.ToString());
-                cmdTextCouont += string.Format(@" And a.ID = '{0}' ", PaybackTypeFilterComboBox.SelectedItem.ToString());
+                cmdText += string.Format(@" And a.PaybackType = '{0}' ", PaybackTypeFilterComboBox.SelectedItem.ToString());
+                cmdTextCouont += string.Format(@" And a.PaybackType = '{0}' ", PaybackTypeFilterComboBox.SelectedItem.ToString());
             }
 
             cmdText += @" Order By PaybackDate, Bank, PaybackType, BankAccount DESC ";
@@ -177,15 +177,15 @@ namespace CreditCardApp
         #region 控制器处理函数
 
         /// <summary>
-        /// 按id删除一条还款记录
+        /// 按id删除还款记录
         /// </summary>
         /// <remarks>
-        /// <para>按id删除一条还款记录</para>
+        /// <para>按id删除还款记录</para>
         /// </remarks>
-        /// <param name="id">ID</param>
+        /// <param name="id">引号括起、逗号分隔的ID</param>
         private void DeleteOnecreditCardInfo(string id)
         {
-            string cmdText = string.Format(@"Delete From PayBack Where id = '{0}'", id);
+            string cmdText = string.Format(@"Delete From PayBack Where id in ({0})", id);
             int delCount = SqliteHelper.ExecuteNonQuery(cmdText);
             if (delCount > 0)
             {
@@ -341,7 +341,7 @@ namespace CreditCardApp
 
                 if (checkedRow.Trim() != "")
                 {
-                    DeleteOnecreditCardInfoByCardDesc(checkedRow);
+                    DeleteOnecreditCardInfo(checkedRow);
                 }
             }
         }
@@ -421,7 +421,7 @@ namespace CreditCardApp
                 {
                     if ((bool)MainDataGridView.Rows[i].Cells[0].EditedFormattedValue)
                     {
-                        returnValue.AppendFormat(@"'{0}',", MainDataGridView.Rows[i].Cells["Col_CardDesc"].Value.ToString());
+                        returnValue.AppendFormat(@"'{0}',", MainDataGridView.Rows[i].Cells["ID"].Value.ToString());
                     }
                 }
             }

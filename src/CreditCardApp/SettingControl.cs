@@ -178,6 +178,7 @@ namespace CreditCardApp
             this.cboPageNo.Name = "cboPageNo";
             this.cboPageNo.Size = new Size(75, 20);
             this.cboPageNo.TabIndex = 6;
+            this.cboPageNo.SelectedIndexChanged += new EventHandler(this.cboPageNo_SelectedIndexChanged);
             // 
             // label1
             // 
@@ -407,9 +408,9 @@ namespace CreditCardApp
             }
             if (this.cboYearAndMonth.SelectedIndex > 0)
             {
-                // Items read "key:label". The text after the first ':' is used as a LIKE prefix on
+                // Items read "key:label". The key before the first ':' is used as a LIKE prefix on
                 // DueDate.
-                strRowNumberSql += string.Format(@" AND DueDate like '{0}%'",this.cboYearAndMonth.SelectedItem.ToString().Split(':')[1].Replace("'", "''"));
+                strRowNumberSql += string.Format(@" AND DueDate like '{0}%'",this.cboYearAndMonth.SelectedItem.ToString().Split(':')[0].Replace("'", "''"));
             }
             // The page count covers every matching settlement row, not only those with
             // SettlementStatus '0'.
@@ -440,7 +441,7 @@ namespace CreditCardApp
         {
             //1. 统计汇总记录数
             string strRowNumberSql = @"SELECT COUNT(*) FROM t_settlement_history WHERE SettlementStatus='0' ";
-            string strSumRowSql = "SELECT strftime('%Y-%m', IFNULL(DueDate,PayBackDate)) YearAndMonth,COUNT(*) YearAndMonthCount,0 as IsExplain FROM t_settlement_history WHERE SettlementStatus='0' ";
+            string strSumRowSql = "SELECT strftime('%Y-%m', IFNULL(DueDate,PayBackDate)) YearAndMonth,COUNT(*) YearAndMonthCount,0 as IsExplain,Flag,CardId,CardNumber,RealName,AmountAllocation,Issuingbank,ApplicationDate,IsFinished,UserCode,PenaltyInterestRate,CardUserId,FeeRatio,OverdueAmount,PayBackE_Day FROM t_settlement_history WHERE SettlementStatus='0' ";
             if (this.cboUser.SelectedIndex > 0)
             {
                 strRowNumberSql += string.Format(@" AND UserCode = '{0}'", this.cboUser.SelectedItem.ToString().Replace("'", "''"));
@@ -448,8 +449,8 @@ namespace CreditCardApp
             }
             if (this.cboYearAndMonth.SelectedIndex > 0)
             {
-                strRowNumberSql += string.Format(@" AND DueDate like '{0}%'", this.cboYearAndMonth.SelectedItem.ToString().Split(':')[1].Replace("'", "''"));
-                strSumRowSql += string.Format(@" AND DueDate like '{0}%'", this.cboYearAndMonth.SelectedItem.ToString().Split(':')[1].Replace("'", "''"));
+                strRowNumberSql += string.Format(@" AND DueDate like '{0}%'", this.cboYearAndMonth.SelectedItem.ToString().Split(':')[0].Replace("'", "''"));
+                strSumRowSql += string.Format(@" AND DueDate like '{0}%'", this.cboYearAndMonth.SelectedItem.ToString().Split(':')[0].Replace("'", "''"));
             }
             // LIMIT and OFFSET apply to the month groups, not to individual records.
             strSumRowSql += @" GROUP BY YearAndMonth HAVING IsExplain = 0";
@@ -475,7 +476,7 @@ namespace CreditCardApp
             {
                 PayBackFormDetail payBackForm = new PayBackFormDetail();
                 DataGridViewRow dgvRow = this.dgvResult.Rows[e.RowIndex]; 
-                payBackForm.CardId = dgvRow.Cells[0].Value.ToString();
+                payBackForm.CardId = dgvRow.Cells["CardId"].Value.ToString();
                 payBackForm.PayBackAmount = dgvRow.Cells["AmountAllocation"].Value.ToString();
                 payBackForm.PayBackTotalAmount = dgvRow.Cells["OverdueAmount"].Value.ToString();
                 payBackForm.PayBackDay = dgvRow.Cells["PayBackE_Day"].Value.ToString();
@@ -511,6 +512,11 @@ namespace CreditCardApp
         private void cboYearAndMonth_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.GetSettingPageNumber();
+            this.LoadAllSettingDetail();
+        }
+
+        private void cboPageNo_SelectedIndexChanged(object sender, EventArgs e)
+        {
             this.LoadAllSettingDetail();
         }
     }

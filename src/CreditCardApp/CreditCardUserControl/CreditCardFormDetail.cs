@@ -75,7 +75,7 @@ namespace CreditCardApp.CreditCardUserControl
             if (this._id != null)
             {
                 //组装查询当前对象的SQL语句
-                string strSql = string.Format("select Id,CardName,CardNo,BankId,CardLimit,BillDate,RepayDate,RepayStatus,Note from ss_CreditCard where Id={0}", this._id);
+                string strSql = string.Format("select Id,CardName,CardNo,BankId,CardLimit,BillDate,RepayDate,RepayStatus,Note,UpdateDateTime from ss_CreditCard where Id={0}", this._id);
                 //执行sql
                 var dataTable = SqliteHelper.ExecuteDataset(strSql).Tables[0];
 
@@ -93,7 +93,7 @@ namespace CreditCardApp.CreditCardUserControl
                     // The stored day is passed as text, the same form as the "1" to "31" items.
                     Command.SetComboBoxItemSelect(ref this.cboBiilDate, dataTable.Rows[0]["BillDate"].ToString());
                     Command.SetComboBoxItemSelect(ref this.cboRepayDate, dataTable.Rows[0]["RepayDate"].ToString());
-                    this.txtCreateDate.Text = dataTable.Rows[0]["Note"].ToString();
+                    this.txtCreateDate.Text = dataTable.Rows[0]["UpdateDateTime"].ToString();
                     this.txtNode.Text = dataTable.Rows[0]["Note"].ToString();
 
                     // Setting the bank above also raises cboBank_SelectedIndexChanged, but _id is
