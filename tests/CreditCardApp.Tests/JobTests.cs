@@ -133,9 +133,18 @@ namespace CreditCardApp.Tests
                 Assert.Equal("美元", Cell(grid, 0, "CurrencyName"));
                 Assert.Equal("71", App.Scalar("select RMB from ConsumeDetail where ShopName = '超市'").ToString());
 
+                App.Run(() => App.Click(screen, "tsbAltor_Click"), dialog =>
+                {
+                    Assert.Equal("美元", App.Get<ComboBox>(dialog, "cboCurrency").Text);
+                    Assert.Equal("餐饮:2", App.Get<ComboBox>(dialog, "cboType").Text);
+                    App.Get<TextBox>(dialog, "txtShopName").Text = "商场";
+                    App.Click(dialog, "btnOK_Click");
+                });
+                Assert.Equal("商场", Cell(grid, 0, "ShopName"));
+
                 App.Call(screen, "dgvList_CellClick", null, new DataGridViewCellEventArgs(2, 0));
                 App.Run(() => App.Click(screen, "tsbRecheck_Click"));
-                Assert.Equal("1", App.Scalar("select IsRecheck from ConsumeDetail where ShopName = '超市'").ToString());
+                Assert.Equal("1", App.Scalar("select IsRecheck from ConsumeDetail where ShopName = '商场'").ToString());
                 Assert.Equal("0", App.Scalar("select IsRecheck from ConsumeDetail where ShopName = '书店'").ToString());
             }
         }
@@ -162,6 +171,15 @@ namespace CreditCardApp.Tests
                 Assert.Equal(2, grid.Rows.Count);
                 Assert.Equal("中国银行", Cell(grid, 1, "Bank"));
                 Assert.Equal("1", App.Scalar("select OutputAccount from PayBack where BankDesc = '中国银行'").ToString());
+
+                App.Run(() => App.Call(screen, "MainDataGridView_CellDoubleClick", null, new DataGridViewCellEventArgs(2, 1)), dialog =>
+                {
+                    Assert.Equal("金卡", App.Get<ComboBox>(dialog, "cboOutputAccount").Text);
+                    Assert.Equal("中国银行", App.Get<ComboBox>(dialog, "cboBank").Text);
+                    App.Get<TextBox>(dialog, "txtMoney").Text = "350";
+                    App.Click(dialog, "btnOK_Click");
+                });
+                Assert.Equal("350", App.Scalar("select Money from PayBack where BankDesc = '中国银行'").ToString());
 
                 App.Call(screen, "MainDataGridView_CellClick", null, new DataGridViewCellEventArgs(2, 1));
                 App.Run(() => App.Click(screen, "ToolStripDelete_Click"));
