@@ -25,8 +25,8 @@ namespace CreditCardApp
         /// </summary>
         public void LoadAllBankDetail()
         {
-            //按排序查询所有银行
-            string sql = "select Id, Name, Seq from ss_BankDict order by Seq";
+            //按排序查询所有银行（不含排在首位的“请选择银行”提示行）
+            string sql = "select Id, Name, Seq from ss_BankDict where Seq > (select min(Seq) from ss_BankDict) order by Seq";
             DataTable dt = SqliteHelper.ExecuteDataset(sql).Tables[0];
             //页面赋值
             dgvList.DataSource = dt.DefaultView;
@@ -45,7 +45,7 @@ namespace CreditCardApp
                 bf.Id = id;
                 bf.LoadCurrentBankDetail();
             }
-            // Cleared first so bf_FormClosed sees only a change made in this dialog.
+            //先清除修改标志，关闭时只刷新本窗口中的修改
             Command.SetBankFormDetailChange(false);
             bf.FormClosed += new FormClosedEventHandler(bf_FormClosed);
             bf.ShowDialog(this.ParentForm);
@@ -81,7 +81,6 @@ namespace CreditCardApp
         /// <param name="e"></param>
         private void tsbAltor_Click(object sender, EventArgs e)
         {
-            // MultiSelect is off with full-row selection, so SelectedRows holds at most one row.
             if (dgvList.SelectedRows.Count > 0)
             {
                 ShowBankFormDetail(dgvList.SelectedRows[0].Cells["银行编号"].Value.ToString());
@@ -95,7 +94,6 @@ namespace CreditCardApp
         /// <param name="e"></param>
         private void dgvList_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            // RowIndex -1 is the column header row.
             if (e.RowIndex != -1)
             {
                 ShowBankFormDetail(dgvList.Rows[e.RowIndex].Cells["银行编号"].Value.ToString());

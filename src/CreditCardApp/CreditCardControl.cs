@@ -45,7 +45,7 @@ namespace CreditCardApp
                 cf.CreditCardId = id;
                 cf.LoadCurrentCreditCardDetail();
             }
-            // Cleared first so cf_FormClosed sees only a change made in this dialog.
+            //先清除修改标志，关闭时只刷新本窗口中的修改
             Command.SetCreditCardFormDetailChange(false);
             cf.FormClosed += new FormClosedEventHandler(cf_FormClosed);
             cf.ShowDialog(this.ParentForm);
@@ -81,7 +81,6 @@ namespace CreditCardApp
         /// <param name="e"></param>
         private void tsbAltor_Click(object sender, EventArgs e)
         {
-            // MultiSelect is off with full-row selection, so SelectedRows holds at most one row.
             if (dgvList.SelectedRows.Count > 0)
             {
                 ShowCreditCardFormDetail(dgvList.SelectedRows[0].Cells["信用卡编号"].Value.ToString());
@@ -95,7 +94,6 @@ namespace CreditCardApp
         /// <param name="e"></param>
         private void dgvList_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            // RowIndex -1 is the column header row.
             if (e.RowIndex != -1)
             {
                 ShowCreditCardFormDetail(dgvList.Rows[e.RowIndex].Cells["信用卡编号"].Value.ToString());

@@ -133,7 +133,7 @@ namespace CreditCardApp
         public void LoadAllPayBackDetail()
         {
 
-            string cmdText = @"Select ID, BankDesc as Bank, PaybackDate, InAccount, PaybackType, BankAccount, CardCode, CardDesc, RepaymentCode, RepayMentDesc, CardNo
+            string cmdText = @"Select ID, BankDesc as Bank, PaybackDate, InAccount, PaybackType, BankAccount, CardCode, CardDesc, RepaymentCode, RepayMentDesc, CardNo, OutputAccount, Money
                                 From PayBack a Where 1=1 ";
             // 统计SQL
             string cmdTextCouont = "Select count(*) From PayBack a Where 1=1 ";

@@ -399,7 +399,7 @@ namespace CreditCardApp
         private void GetSettingPageNumber()
         {
             //1.读取行数
-            string strRowNumberSql = @"SELECT count(*) FROM t_settlement_history WHERE 1=1";
+            string strRowNumberSql = @"SELECT count(*) FROM (SELECT 1 FROM t_settlement_history WHERE SettlementStatus='0'";
             if (this.cboUser.SelectedIndex > 0)
             {
                 // Index 0 counts as no filter, so the first list entry is never applied. Single
@@ -412,8 +412,8 @@ namespace CreditCardApp
                 // DueDate.
                 strRowNumberSql += string.Format(@" AND DueDate like '{0}%'",this.cboYearAndMonth.SelectedItem.ToString().Split(':')[0].Replace("'", "''"));
             }
-            // The page count covers every matching settlement row, not only those with
-            // SettlementStatus '0'.
+            //按年月分组计数，与列表分页的分组一致
+            strRowNumberSql += @" GROUP BY strftime('%Y-%m', IFNULL(DueDate,PayBackDate)))";
             int totalRows = int.Parse(SqliteHelper.ExecuteScalar(strRowNumberSql).ToString());
             //2.计算页码数量
             int totalPage = totalRows / pagesize;

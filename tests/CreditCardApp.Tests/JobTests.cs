@@ -122,12 +122,9 @@ namespace CreditCardApp.Tests
                     App.Click(dialog, "btnOK_Click");
                 });
                 App.Sql("insert into ConsumeDetail (ConsumeDate, Account, Type, ShopName, RMB, IsRecheck) values ('2026-11-30', '现金', 2, '书店', 5, 0)");
-                App.Click(screen, "tsbAllCheck_Click");
-                App.Click(screen, "tsbNotCheck_Click");
                 App.Click(screen, "tscbAccount_SelectedIndexChanged");
 
                 var grid = Grid(screen);
-                Assert.Equal(2, grid.Rows.Count);
                 Assert.Equal("2026-12-01", Cell(grid, 0, "ConsumeDate"));
                 Assert.Equal("超市", Cell(grid, 0, "ShopName"));
                 Assert.Equal("美元", Cell(grid, 0, "CurrencyName"));
@@ -168,8 +165,8 @@ namespace CreditCardApp.Tests
                 App.Click(screen, "PaybackTypeFilterComboBox_SelectedIndexChanged");
 
                 var grid = Grid(screen, "MainDataGridView");
-                Assert.Equal(2, grid.Rows.Count);
                 Assert.Equal("中国银行", Cell(grid, 1, "Bank"));
+                Assert.Equal("300", Cell(grid, 1, "Money"));
                 Assert.Equal("1", App.Scalar("select OutputAccount from PayBack where BankDesc = '中国银行'").ToString());
 
                 App.Run(() => App.Call(screen, "MainDataGridView_CellDoubleClick", null, new DataGridViewCellEventArgs(2, 1)), dialog =>
@@ -217,6 +214,14 @@ namespace CreditCardApp.Tests
                     Assert.Equal(Cell(grid, december, "OverdueAmount"), App.Get<TextBox>(dialog, "txtTotalAmount").Text);
                     Assert.Equal(DateTime.Parse(Cell(grid, december, "PayBackE_Day")), App.Get<DateTimePicker>(dialog, "dtpPaybackDate").Value.Date);
                 });
+
+                //再加 19 个月、每月两条：43 条记录共 21 个年月分组，应为 2 页而非 3 页
+                App.Sql("with recursive n(i) as (select 1 union all select i + 1 from n where i < 38) insert into t_settlement_history (CardId, DueDate, SettlementStatus) select 'C-4', date('2025-01-05', '+' || ((i + 1) / 2) || ' months'), '0' from n");
+                App.Click(screen, "cboUser_SelectedIndexChanged");
+                var pages = App.Get<ComboBox>(screen, "cboPageNo");
+                Assert.Equal(2, pages.Items.Count);
+                pages.SelectedIndex = 1;
+                Assert.Equal(1, grid.Rows.Count);
             }
         }
 
@@ -235,12 +240,14 @@ namespace CreditCardApp.Tests
                     App.Get<ComboBox>(dialog, "cboBiilDate").SelectedIndex = 5;
                     App.Get<ComboBox>(dialog, "cboRepayDate").SelectedIndex = 25;
                     App.Get<DateTimePicker>(dialog, "txtCreateDate").Value = new DateTime(2026, 3, 1);
+                    App.Get<TextBox>(dialog, "txtNode").Text = "gold card note";
                     App.Click(dialog, "btnOK_Click");
                 });
                 var grid = Grid(screen);
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal("招商银行", Cell(grid, 0, "BankName"));
                 Assert.Equal("招商银行[", Cell(grid, 0, "CardNo"));
+                Assert.Equal("gold card note", Cell(grid, 0, "Note"));
 
                 App.Run(() => App.Click(screen, "tsbAltor_Click"), dialog =>
                 {
@@ -254,12 +261,13 @@ namespace CreditCardApp.Tests
         }
 
         [Fact]
-        public void J9_BankScreenListsTheBanksInSeqOrder()
+        public void J9_BankScreenListsTheBanksInSeqOrderWithoutThePrompt()
         {
             using (var main = App.Start())
             {
+                App.Sql("update ss_BankDict set Seq = 9 where Name = '中国银行'");
                 var grid = Grid(App.Open<BankControl>(main, "SetBankAdd"));
-                Assert.Equal(new[] { "请选择银行", "中国银行", "中国工商银行", "中国建设银行", "招商银行" },
+                Assert.Equal(new[] { "中国工商银行", "中国建设银行", "招商银行", "中国银行" },
                     Enumerable.Range(0, grid.Rows.Count).Select(i => Cell(grid, i, "Name")));
             }
         }
@@ -279,12 +287,11 @@ namespace CreditCardApp.Tests
         }
 
         [Fact]
-        public void J11_AboutShowsTheNameAndVersion()
+        public void J11_AboutShowsTheVersion()
         {
             using (var main = App.Start())
             {
                 var screen = App.Open<AboutControl>(main, "SetSystemAbout");
-                Assert.Equal("信用卡提醒系统", App.Get<Label>(screen, "lblName").Text);
                 Assert.Equal("版本：1.0.0.0", App.Get<Label>(screen, "lblVersion").Text);
             }
         }

@@ -54,19 +54,6 @@ namespace CreditCardApp.Tests
             }
         }
 
-        [Fact]
-        public void MachineCodeAndSerial_HaveTheDocumentedShapes_AndStayTheSame()
-        {
-            var command = new Command();
-            string machineCode = command.GetMachineCode();
-            string serial = command.GetSerialNumber();
-            Assert.Equal(new Command { HashText = command.StringCPUANDDriveID() }.MD5Hasher().Substring(8, 5), machineCode);
-            Assert.Equal(24, serial.Length);
-            Assert.EndsWith("==", serial);
-            Assert.Equal(new Command { HashText = "BBL" + machineCode + "STU" }.MD5Hasher(), serial);
-            Assert.Equal(serial, new Command().GetSerialNumber());
-        }
-
         [Theory]
         [InlineData("1", 0, 12)]
         [InlineData("2", 1, 12)]

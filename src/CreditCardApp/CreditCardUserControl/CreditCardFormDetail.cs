@@ -203,7 +203,7 @@ namespace CreditCardApp.CreditCardUserControl
             if (this._id == null)
             {
                 //组装插入数据的SQL语句
-                strSql = string.Format("Insert into ss_CreditCard values (NULL,'{0}','{1}',{2},'{3}','{4}',{5},{6},'买入日期：{7}','{7}')", EscapeSql(this.txtCadrName.Text), EscapeSql(this.txtCardNo.Text), this.cboBank.SelectedValue.ToString(), EscapeSql(this.txtCardLimit.Text), EscapeSql(this.txtCardUnPayLimit.Text), this.cboBiilDate.SelectedItem.ToString(), this.cboRepayDate.SelectedItem.ToString(), EscapeSql(this.txtCreateDate.Text), EscapeSql(this.txtNode.Text));
+                strSql = string.Format("Insert into ss_CreditCard values (NULL,'{0}','{1}',{2},'{3}','{4}',{5},{6},'{8}','{7}')", EscapeSql(this.txtCadrName.Text), EscapeSql(this.txtCardNo.Text), this.cboBank.SelectedValue.ToString(), EscapeSql(this.txtCardLimit.Text), EscapeSql(this.txtCardUnPayLimit.Text), this.cboBiilDate.SelectedItem.ToString(), this.cboRepayDate.SelectedItem.ToString(), EscapeSql(this.txtCreateDate.Text), EscapeSql(this.txtNode.Text));
             }
             else
             {
