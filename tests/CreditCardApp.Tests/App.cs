@@ -32,6 +32,20 @@ namespace CreditCardApp.Tests
             SqliteHelper.ExecuteNonQuery(string.Format(sql, values));
         }
 
+        /// <summary>A fresh database whose RegisterTable holds one row with these values.</summary>
+        public static void RegisterRow(DateTime boot, int days, DateTime last)
+        {
+            NewDatabase();
+            ControlClass.GetInstance().CreateRegisterTableDetail();
+            Sql("insert into RegisterTable (RegisterDateTimeBoot, RegisterDay, RegisterDateTimeLast) values ('{0:yyyy-MM-dd HH:mm:ss}', {1}, '{2:yyyy-MM-dd HH:mm:ss}')", boot, days, last);
+        }
+
+        /// <summary>The select run once for each i from 1 to count.</summary>
+        public static string Rows(int count, string select)
+        {
+            return "with recursive n(i) as (select 1 union all select i + 1 from n where i < " + count + ") " + select + " from n";
+        }
+
         public static object Scalar(string sql)
         {
             return SqliteHelper.ExecuteScalar(sql);

@@ -77,11 +77,8 @@ namespace CreditCardApp.Tests
                     Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + port);
                     WebRequest.DefaultWebProxy = WebRequest.GetSystemWebProxy();
                     Thread.Sleep(1000);
-                    App.NewDatabase();
                     // In the trial: the last use is 2 days past the stored boot value, which is 10 days ago.
-                    ControlClass.GetInstance().CreateRegisterTableDetail();
-                    App.Sql("insert into RegisterTable (RegisterDateTimeBoot, RegisterDay, RegisterDateTimeLast) values ('{0:yyyy-MM-dd HH:mm:ss}', 90, '{1:yyyy-MM-dd HH:mm:ss}')",
-                        DateTime.Now.AddDays(-10), DateTime.Now.AddDays(-8));
+                    App.RegisterRow(DateTime.Now.AddDays(-10), 90, DateTime.Now.AddDays(-8));
                     using (var main = new MainForm())
                     {
                         var deadline = DateTime.Now.AddSeconds(20);
@@ -216,7 +213,7 @@ namespace CreditCardApp.Tests
                 });
 
                 //再加 19 个月、每月两条：43 条记录共 21 个年月分组，应为 2 页而非 3 页
-                App.Sql("with recursive n(i) as (select 1 union all select i + 1 from n where i < 38) insert into t_settlement_history (CardId, DueDate, SettlementStatus) select 'C-4', date('2025-01-05', '+' || ((i + 1) / 2) || ' months'), '0' from n");
+                App.Sql(App.Rows(38, "insert into t_settlement_history (CardId, DueDate, SettlementStatus) select 'C-4', date('2025-01-05', '+' || ((i + 1) / 2) || ' months'), '0'"));
                 App.Click(screen, "cboUser_SelectedIndexChanged");
                 var pages = App.Get<ComboBox>(screen, "cboPageNo");
                 Assert.Equal(2, pages.Items.Count);

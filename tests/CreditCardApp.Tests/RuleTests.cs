@@ -12,16 +12,6 @@ namespace CreditCardApp.Tests
     /// <summary>The rules, branches and error paths that the jobs rest on.</summary>
     public class RuleTests
     {
-        const string Time = "yyyy-MM-dd HH:mm:ss";
-
-        static void RegisterRow(DateTime boot, int days, DateTime last)
-        {
-            App.NewDatabase();
-            ControlClass.GetInstance().CreateRegisterTableDetail();
-            App.Sql("insert into RegisterTable (RegisterDateTimeBoot, RegisterDay, RegisterDateTimeLast) values ('{0}', {1}, '{2}')",
-                boot.ToString(Time), days, last.ToString(Time));
-        }
-
         static string Register(string column)
         {
             return App.Scalar("select " + column + " from RegisterTable").ToString();
@@ -31,7 +21,7 @@ namespace CreditCardApp.Tests
         public void Licence_InThePeriod_StoresTheRemainingDaysAndOpensTheSettlementList()
         {
             // The last use is 5 days past the stored boot value, with 90 days left.
-            RegisterRow(DateTime.Now.AddDays(-5).AddHours(-1), 90, DateTime.Now);
+            App.RegisterRow(DateTime.Now.AddDays(-5).AddHours(-1), 90, DateTime.Now);
             using (var main = new MainForm())
             {
                 Assert.IsType<SettingControl>(App.Screen(main));
@@ -42,7 +32,7 @@ namespace CreditCardApp.Tests
         [Fact]
         public void Licence_PastThePeriod_PromptsAndOpensNothingWhenDeclined()
         {
-            RegisterRow(DateTime.Now.AddDays(30), 90, DateTime.Now);
+            App.RegisterRow(DateTime.Now.AddDays(30), 90, DateTime.Now);
             MainForm main = null;
             var messages = App.Run(() => main = new MainForm(), answer: DialogResult.No);
             using (main)
@@ -62,7 +52,7 @@ namespace CreditCardApp.Tests
         [InlineData("7", 3, 0)]
         public void SubmittedSerial_TypeDigitSetsTheDelayKeyAndTheEndDate(string typeDigit, int delay, int months)
         {
-            RegisterRow(DateTime.Now, 10, DateTime.Now);
+            App.RegisterRow(DateTime.Now, 10, DateTime.Now);
             ControlClass.GetInstance().UpdateRegisterSerialNumberDetail("ABCDEF" + typeDigit + "XY");
             Assert.Equal(delay.ToString(), Register("RegisterDelayDay"));
             Assert.Equal("90", Register("RegisterDay"));
@@ -70,17 +60,12 @@ namespace CreditCardApp.Tests
             Assert.InRange(DateTime.Parse(Register("RegisterDateTimeLast")), DateTime.Now.AddMonths(months).AddMinutes(-1), DateTime.Now.AddMonths(months));
         }
 
-        static string Rows(int count, string select)
-        {
-            return "with recursive n(i) as (select 1 union all select i + 1 from n where i < " + count + ") " + select + " from n";
-        }
-
         [Fact]
         public void ConsumeFilters_AloneAndTogether_AndTwentyRowsAPage()
         {
             using (var main = App.Start())
             {
-                App.Sql(Rows(21, "insert into ConsumeDetail (ConsumeDate, Account, Type, CurrencyName) select '2026-10-01', '现金', 2, '人民币'"));
+                App.Sql(App.Rows(21, "insert into ConsumeDetail (ConsumeDate, Account, Type, CurrencyName) select '2026-10-01', '现金', 2, '人民币'"));
                 App.Sql("insert into ConsumeDetail (ConsumeDate, Account, Type, CurrencyName) values ('2026-10-02', '信用卡', 3, '美元'), ('2026-10-03', '现金', 3, '人民币')");
                 var screen = App.Open<ConsumeControl>(main, "SetConsume");
                 var account = App.Get<ToolStripComboBox>(screen, "tscbAccount");
@@ -115,7 +100,7 @@ namespace CreditCardApp.Tests
             using (var main = App.Start())
             {
                 App.Sql("insert into ss_CreditCard values (NULL, '金卡', '6222000011112222', 1, '', '', 5, 25, '', ''), (NULL, '银卡', '6222000033334444', 2, '', '', 5, 25, '', '')");
-                App.Sql(Rows(21, "insert into PayBack (Bank, BankDesc, PaybackDate, PaybackType, OutputAccount, Money) select 1, '中国银行', '2026-10-01', '全额还款', '1', 100"));
+                App.Sql(App.Rows(21, "insert into PayBack (Bank, BankDesc, PaybackDate, PaybackType, OutputAccount, Money) select 1, '中国银行', '2026-10-01', '全额还款', '1', 100"));
                 App.Sql("insert into PayBack (Bank, BankDesc, PaybackDate, PaybackType, OutputAccount, Money) values (2, '中国工商银行', '2026-10-02', '最低还款', '2', 10), (1, '中国银行', '2026-10-03', '最低还款', '2', 20)");
                 var screen = App.Open<PayBackControl>(main, "SetPayback");
                 var bank = App.Get<ToolStripComboBox>(screen, "BankFilterComboBox");
@@ -151,7 +136,7 @@ namespace CreditCardApp.Tests
         {
             App.NewDatabase();
             App.Sql("insert into t_credit_card_user_account (UserName, ApplicationDate) values ('张三', '2026-01-01'), ('李四', '2026-02-01')");
-            App.Sql(Rows(21, "insert into t_settlement_history (CardId, UserCode, DueDate, SettlementStatus) select 'C-1', '张三', date('2025-01-05', '+' || i || ' months'), '0'"));
+            App.Sql(App.Rows(21, "insert into t_settlement_history (CardId, UserCode, DueDate, SettlementStatus) select 'C-1', '张三', date('2025-01-05', '+' || i || ' months'), '0'"));
             App.Sql("insert into t_settlement_history (CardId, UserCode, DueDate, SettlementStatus) values ('C-2', '李四', '2026-12-05', '0'), ('C-2', '李四', '2026-12-05', '1')");
             using (var main = new MainForm())
             {
