@@ -61,8 +61,7 @@ namespace CreditCardApp
         }
 
         /// <summary>
-        /// 判断序列号是否为本程序的序列号（与 MainForm.SetFormRegister 相同的形式：
-        /// 在最后两个字符前插入 901、902、903 或 904）
+        /// 判断序列号是否为本程序的序列号（与 MainForm.SetFormRegister 的判定相同）
         /// </summary>
         private static bool IsSerialNumberValid(string serialNumber)
         {
