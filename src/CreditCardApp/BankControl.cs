@@ -49,6 +49,7 @@ namespace CreditCardApp
             Command.SetBankFormDetailChange(false);
             bf.FormClosed += new FormClosedEventHandler(bf_FormClosed);
             bf.ShowDialog(this.ParentForm);
+            bf.Dispose();
         }
 
         /// <summary>

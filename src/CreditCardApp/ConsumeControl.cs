@@ -146,7 +146,7 @@ left join ConsumeType as ct on cd.Type=ct.Id";
                 countSql += string.Format(" {0} cd.CurrencyName='{1}'", tscbAccount.SelectedIndex > 0 || tscbType.SelectedIndex > 0 ? "and" : "where", tscbCurrency.SelectedItem.ToString().Replace("'", "''"));
             }
             //排序
-            oriSql += " order by date(cd.ConsumeDate) DESC";
+            oriSql += " order by date(cd.ConsumeDate) DESC, cd.Id";
             //每页数量
             oriSql += string.Format(" limit {0} OFFSET {1}", pageCount, (int.Parse(cbPage.SelectedItem.ToString()) - 1) * pageCount);
             //页面赋值
@@ -191,6 +191,7 @@ left join ConsumeType as ct on cd.Type=ct.Id";
             ConsumeFormDetail cf = new ConsumeFormDetail();
             cf.FormClosed += new FormClosedEventHandler(cf_FormClosed);
             cf.ShowDialog(this.ParentForm);
+            cf.Dispose();
         }
         /// <summary>
         /// 窗口关闭调用其父窗口刷新方法
@@ -215,7 +216,7 @@ left join ConsumeType as ct on cd.Type=ct.Id";
         private void tsbAltor_Click(object sender, EventArgs e)
         {
             // MultiSelect is off with full-row selection, so SelectedRows holds at most one row.
-            if (dgvList.Rows.Count > 0)
+            if (dgvList.SelectedRows.Count > 0)
             {
                 ConsumeFormDetail cf = new ConsumeFormDetail();
                 DataGridViewRow dgvr = dgvList.SelectedRows[0];
@@ -224,6 +225,7 @@ left join ConsumeType as ct on cd.Type=ct.Id";
                 cf.LoadCurrentConsumeDetail();
                 cf.FormClosed += new FormClosedEventHandler(cf_FormClosed);
                 cf.ShowDialog(this.ParentForm);
+                cf.Dispose();
             }
         }
         /// <summary>
@@ -242,6 +244,7 @@ left join ConsumeType as ct on cd.Type=ct.Id";
                 cf.LoadCurrentConsumeDetail();
                 cf.FormClosed += new FormClosedEventHandler(cf_FormClosed);
                 cf.ShowDialog(this.ParentForm);
+                cf.Dispose();
             }
         }
         /// <summary>

@@ -49,6 +49,7 @@ namespace CreditCardApp
             Command.SetCreditCardFormDetailChange(false);
             cf.FormClosed += new FormClosedEventHandler(cf_FormClosed);
             cf.ShowDialog(this.ParentForm);
+            cf.Dispose();
         }
 
         /// <summary>

@@ -158,7 +158,7 @@ namespace CreditCardApp
                 cmdTextCouont += string.Format(@" And a.PaybackType = '{0}' ", PaybackTypeFilterComboBox.SelectedItem.ToString());
             }
 
-            cmdText += @" Order By PaybackDate, Bank, PaybackType, BankAccount DESC ";
+            cmdText += @" Order By PaybackDate, Bank, PaybackType, BankAccount DESC, ID ";
             // 分页，每页面显示记录数量
             cmdText += string.Format(@" Limit {0} Offset {1} ", MainDataGridViewCountPerPage,
                                     (int.Parse(MainDataGridViewPageNumberComboBox.SelectedItem.ToString()) - 1) * MainDataGridViewCountPerPage);
@@ -211,7 +211,7 @@ namespace CreditCardApp
         /// <param name="cardDesc">CardDesc</param>
         private void DeleteOnecreditCardInfoByCardDesc(string cardDesc)
         {
-            string cmdText = string.Format(@"Delete From PayBack Where CardCode = '{0}'", cardDesc);
+            string cmdText = string.Format(@"Delete From PayBack Where CardDesc = '{0}'", cardDesc);
             int delCount = SqliteHelper.ExecuteNonQuery(cmdText);
             if (delCount > 0)
             {
@@ -245,6 +245,7 @@ namespace CreditCardApp
             payBackUserControl.FormClosed += this.PayBackFormDetailFormClosed;
 
             payBackUserControl.ShowDialog(this.ParentForm);
+            payBackUserControl.Dispose();
         }
 
         /// <summary>
@@ -277,7 +278,7 @@ namespace CreditCardApp
         /// <param name="e"></param>
         private void ToolStripEdit_Click(object sender, EventArgs e)
         {
-            if (MainDataGridView.Rows.Count > 0)
+            if (MainDataGridView.SelectedRows.Count > 0)
             {
                 PayBackUserControl.PayBackFormDetail payBackUserControl = new PayBackUserControl.PayBackFormDetail();
                 DataGridViewRow dr = MainDataGridView.SelectedRows[0];
@@ -285,6 +286,7 @@ namespace CreditCardApp
                 payBackUserControl.LoadCurrentPayBackDetail();
                 payBackUserControl.FormClosed += this.PayBackFormDetailFormClosed;
                 payBackUserControl.ShowDialog(this.ParentForm);
+                payBackUserControl.Dispose();
             }
         }
 
@@ -306,6 +308,7 @@ namespace CreditCardApp
                 payBackUserControl.LoadCurrentPayBackDetail();
                 payBackUserControl.FormClosed += this.PayBackFormDetailFormClosed;
                 payBackUserControl.ShowDialog(this.ParentForm);
+                payBackUserControl.Dispose();
             }
         }
 

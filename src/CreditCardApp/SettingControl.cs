@@ -487,6 +487,7 @@ namespace CreditCardApp
                 // Subscribed before ShowDialog, which blocks until the dialog closes.
                 payBackForm.FormClosed +=new FormClosedEventHandler(PayBackSettingForm_FormClosed);
                 payBackForm.ShowDialog(this.ParentForm);
+                payBackForm.Dispose();
             }
         }
 

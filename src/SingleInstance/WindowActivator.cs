@@ -26,8 +26,15 @@ namespace SingleInstance
             {
                 // Matching the full executable path as well as the name ignores other programs
                 // that share the process name; comparing Ids skips the current process.
-                if ( process.Id != p.Id && process.MainModule.FileName == p.MainModule.FileName )
-                { return p; }
+                // The path of another user's process, or of one that has exited, cannot be read:
+                // such a process is skipped.
+                try
+                {
+                    if ( process.Id != p.Id && process.MainModule.FileName == p.MainModule.FileName )
+                    { return p; }
+                }
+                catch ( System.ComponentModel.Win32Exception ) { }
+                catch ( InvalidOperationException ) { }
             }
             return null;
         }
