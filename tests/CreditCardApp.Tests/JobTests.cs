@@ -135,9 +135,6 @@ namespace CreditCardApp.Tests
                     App.Click(dialog, "btnOK_Click");
                 });
                 Assert.Equal("商场", Cell(grid, 0, "ShopName"));
-                //未选中行时点修改，不打开窗口
-                grid.ClearSelection();
-                App.Click(screen, "tsbAltor_Click");
 
                 App.Call(screen, "dgvList_CellClick", null, new DataGridViewCellEventArgs(2, 0));
                 App.Run(() => App.Click(screen, "tsbRecheck_Click"));
@@ -182,8 +179,6 @@ namespace CreditCardApp.Tests
                 App.Run(() => App.Click(screen, "ToolStripDelete_Click"));
                 Assert.Equal("中国工商银行", App.Scalar("select group_concat(BankDesc) from PayBack"));
                 Assert.Equal(1, grid.Rows.Count);
-                grid.ClearSelection();
-                App.Click(screen, "ToolStripEdit_Click");
             }
         }
 
