@@ -26,7 +26,7 @@ namespace CreditCardApp
         {
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.tsbAdd = new System.Windows.Forms.ToolStripButton();
-            this.tsbAltor = new System.Windows.Forms.ToolStripButton();
+            this.tsbAlter = new System.Windows.Forms.ToolStripButton();
             this.dgvList = new System.Windows.Forms.DataGridView();
             this.colId = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colName = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -41,7 +41,7 @@ namespace CreditCardApp
             // 
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsbAdd,
-            this.tsbAltor});
+            this.tsbAlter});
             this.toolStrip1.Location = new System.Drawing.Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new System.Drawing.Size(917, 25);
@@ -56,13 +56,13 @@ namespace CreditCardApp
             this.tsbAdd.Text = "添加";
             this.tsbAdd.Click += new System.EventHandler(this.tsbAdd_Click);
             // 
-            // tsbAltor
+            // tsbAlter
             // 
-            this.tsbAltor.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.tsbAltor.Name = "tsbAltor";
-            this.tsbAltor.Size = new System.Drawing.Size(36, 22);
-            this.tsbAltor.Text = "修改";
-            this.tsbAltor.Click += new System.EventHandler(this.tsbAltor_Click);
+            this.tsbAlter.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.tsbAlter.Name = "tsbAlter";
+            this.tsbAlter.Size = new System.Drawing.Size(36, 22);
+            this.tsbAlter.Text = "修改";
+            this.tsbAlter.Click += new System.EventHandler(this.tsbAlter_Click);
             // 
             // dgvList
             // 
@@ -152,7 +152,7 @@ namespace CreditCardApp
 
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton tsbAdd;
-        private System.Windows.Forms.ToolStripButton tsbAltor;
+        private System.Windows.Forms.ToolStripButton tsbAlter;
         private System.Windows.Forms.DataGridView dgvList;
         private System.Windows.Forms.Label lblTitle;
         private System.Windows.Forms.Label lblCount;

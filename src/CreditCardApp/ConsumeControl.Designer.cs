@@ -18,7 +18,7 @@ namespace CreditCardApp
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ConsumeControl));
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.tsbAdd = new System.Windows.Forms.ToolStripButton();
-            this.tsbAltor = new System.Windows.Forms.ToolStripButton();
+            this.tsbAlter = new System.Windows.Forms.ToolStripButton();
             this.tsbRecheck = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.tslAccount = new System.Windows.Forms.ToolStripLabel();
@@ -59,7 +59,7 @@ namespace CreditCardApp
             // 
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsbAdd,
-            this.tsbAltor,
+            this.tsbAlter,
             this.tsbRecheck,
             this.toolStripSeparator2,
             this.tsbAllCheck,
@@ -85,16 +85,16 @@ namespace CreditCardApp
             this.tsbAdd.Name = "tsbAdd";
             this.tsbAdd.Size = new System.Drawing.Size(52, 22);
             this.tsbAdd.Text = "添加";
-            this.tsbAdd.Click += new System.EventHandler(this.tbsAdd_Click);
+            this.tsbAdd.Click += new System.EventHandler(this.tsbAdd_Click);
             // 
-            // tsbAltor
+            // tsbAlter
             // 
-            this.tsbAltor.Image = ((System.Drawing.Image)(resources.GetObject("tsbAltor.Image")));
-            this.tsbAltor.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.tsbAltor.Name = "tsbAltor";
-            this.tsbAltor.Size = new System.Drawing.Size(52, 22);
-            this.tsbAltor.Text = "修改";
-            this.tsbAltor.Click += new System.EventHandler(this.tsbAltor_Click);
+            this.tsbAlter.Image = ((System.Drawing.Image)(resources.GetObject("tsbAlter.Image")));
+            this.tsbAlter.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbAlter.Name = "tsbAlter";
+            this.tsbAlter.Size = new System.Drawing.Size(52, 22);
+            this.tsbAlter.Text = "修改";
+            this.tsbAlter.Click += new System.EventHandler(this.tsbAlter_Click);
             // 
             // tsbRecheck
             // 
@@ -402,7 +402,7 @@ namespace CreditCardApp
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton tsbAdd;
         private System.Windows.Forms.DataGridView dgvList;
-        private System.Windows.Forms.ToolStripButton tsbAltor;
+        private System.Windows.Forms.ToolStripButton tsbAlter;
         private System.Windows.Forms.ToolStripButton tsbRecheck;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripLabel tslType;

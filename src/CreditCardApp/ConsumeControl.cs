@@ -184,7 +184,7 @@ left join ConsumeType as ct on cd.Type=ct.Id";
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void tbsAdd_Click(object sender, EventArgs e)
+        private void tsbAdd_Click(object sender, EventArgs e)
         {
             // The handler is attached before ShowDialog so the refresh runs once the dialog
             // closes.
@@ -213,7 +213,7 @@ left join ConsumeType as ct on cd.Type=ct.Id";
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void tsbAltor_Click(object sender, EventArgs e)
+        private void tsbAlter_Click(object sender, EventArgs e)
         {
             // MultiSelect is off with full-row selection, so SelectedRows holds at most one row.
             if (dgvList.SelectedRows.Count > 0)

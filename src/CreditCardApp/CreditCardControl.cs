@@ -80,7 +80,7 @@ namespace CreditCardApp
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void tsbAltor_Click(object sender, EventArgs e)
+        private void tsbAlter_Click(object sender, EventArgs e)
         {
             if (dgvList.SelectedRows.Count > 0)
             {

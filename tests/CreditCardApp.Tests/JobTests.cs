@@ -107,7 +107,7 @@ namespace CreditCardApp.Tests
             using (var main = App.Start())
             {
                 var screen = App.Open<ConsumeControl>(main, "SetConsume");
-                App.Run(() => App.Click(screen, "tbsAdd_Click"), dialog =>
+                App.Run(() => App.Click(screen, "tsbAdd_Click"), dialog =>
                 {
                     App.Get<DateTimePicker>(dialog, "dtpConsumeDate").Value = new DateTime(2026, 12, 1);
                     App.Get<ComboBox>(dialog, "cboAccount").SelectedIndex = 1;
@@ -127,7 +127,7 @@ namespace CreditCardApp.Tests
                 Assert.Equal("美元", Cell(grid, 0, "CurrencyName"));
                 Assert.Equal("71", App.Scalar("select RMB from ConsumeDetail where ShopName = '超市'").ToString());
 
-                App.Run(() => App.Click(screen, "tsbAltor_Click"), dialog =>
+                App.Run(() => App.Click(screen, "tsbAlter_Click"), dialog =>
                 {
                     Assert.Equal("美元", App.Get<ComboBox>(dialog, "cboCurrency").Text);
                     Assert.Equal("餐饮:2", App.Get<ComboBox>(dialog, "cboType").Text);
@@ -230,14 +230,14 @@ namespace CreditCardApp.Tests
                 var screen = App.Open<CreditCardControl>(main, "SetCreditCardAdd");
                 App.Run(() => App.Click(screen, "tsbAdd_Click"), dialog =>
                 {
-                    App.Get<TextBox>(dialog, "txtCadrName").Text = "金卡";
+                    App.Get<TextBox>(dialog, "txtCardName").Text = "金卡";
                     App.Get<ComboBox>(dialog, "cboBank").SelectedIndex = 4;
                     App.Get<TextBox>(dialog, "txtCardLimit").Text = "20000";
                     App.Get<TextBox>(dialog, "txtCardUnPayLimit").Text = "0";
-                    App.Get<ComboBox>(dialog, "cboBiilDate").SelectedIndex = 5;
+                    App.Get<ComboBox>(dialog, "cboBillDate").SelectedIndex = 5;
                     App.Get<ComboBox>(dialog, "cboRepayDate").SelectedIndex = 25;
                     App.Get<DateTimePicker>(dialog, "txtCreateDate").Value = new DateTime(2026, 3, 1);
-                    App.Get<TextBox>(dialog, "txtNode").Text = "gold card note";
+                    App.Get<TextBox>(dialog, "txtNote").Text = "gold card note";
                     App.Click(dialog, "btnOK_Click");
                 });
                 var grid = Grid(screen);
@@ -246,11 +246,11 @@ namespace CreditCardApp.Tests
                 Assert.Equal("招商银行[", Cell(grid, 0, "CardNo"));
                 Assert.Equal("gold card note", Cell(grid, 0, "Note"));
 
-                App.Run(() => App.Click(screen, "tsbAltor_Click"), dialog =>
+                App.Run(() => App.Click(screen, "tsbAlter_Click"), dialog =>
                 {
                     Assert.Equal(new DateTime(2026, 3, 1), App.Get<DateTimePicker>(dialog, "txtCreateDate").Value.Date);
                     Assert.Equal("招商银行", App.Get<ComboBox>(dialog, "cboBank").Text);
-                    App.Get<TextBox>(dialog, "txtCadrName").Text = "白金卡";
+                    App.Get<TextBox>(dialog, "txtCardName").Text = "白金卡";
                     App.Click(dialog, "btnOK_Click");
                 });
                 Assert.Equal("白金卡", Cell(grid, 0, "CardName"));

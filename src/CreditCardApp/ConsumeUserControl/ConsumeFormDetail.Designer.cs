@@ -50,7 +50,7 @@ namespace CreditCardApp.ConsumeUserControl
             this.lblHappenLocation = new System.Windows.Forms.Label();
             this.txtHappenLocation = new System.Windows.Forms.TextBox();
             this.btnOK = new System.Windows.Forms.Button();
-            this.btnCanale = new System.Windows.Forms.Button();
+            this.btnCancel = new System.Windows.Forms.Button();
             this.grpConsume.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -309,25 +309,25 @@ namespace CreditCardApp.ConsumeUserControl
             this.btnOK.UseVisualStyleBackColor = true;
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             // 
-            // btnCanale
+            // btnCancel
             // 
-            this.btnCanale.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnCanale.Location = new System.Drawing.Point(151, 267);
-            this.btnCanale.Name = "btnCanale";
-            this.btnCanale.Size = new System.Drawing.Size(75, 23);
-            this.btnCanale.TabIndex = 2;
-            this.btnCanale.Text = "取消";
-            this.btnCanale.UseVisualStyleBackColor = true;
-            this.btnCanale.Click += new System.EventHandler(this.btnCanale_Click);
+            this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnCancel.Location = new System.Drawing.Point(151, 267);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(75, 23);
+            this.btnCancel.TabIndex = 2;
+            this.btnCancel.Text = "取消";
+            this.btnCancel.UseVisualStyleBackColor = true;
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // ConsumeFormDetail
             // 
             this.AcceptButton = this.btnOK;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.CancelButton = this.btnCanale;
+            this.CancelButton = this.btnCancel;
             this.ClientSize = new System.Drawing.Size(294, 301);
-            this.Controls.Add(this.btnCanale);
+            this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnOK);
             this.Controls.Add(this.grpConsume);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
@@ -367,6 +367,6 @@ namespace CreditCardApp.ConsumeUserControl
         private System.Windows.Forms.Label lblHappenLocation;
         private System.Windows.Forms.TextBox txtHappenLocation;
         private System.Windows.Forms.Button btnOK;
-        private System.Windows.Forms.Button btnCanale;
+        private System.Windows.Forms.Button btnCancel;
     }
 }

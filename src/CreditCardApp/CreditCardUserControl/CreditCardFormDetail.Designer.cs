@@ -27,7 +27,7 @@ namespace CreditCardApp.CreditCardUserControl
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CreditCardFormDetail));
             this.grpCreditCard = new System.Windows.Forms.GroupBox();
             this.cboRepayDate = new System.Windows.Forms.ComboBox();
-            this.cboBiilDate = new System.Windows.Forms.ComboBox();
+            this.cboBillDate = new System.Windows.Forms.ComboBox();
             this.txtCreateDate = new System.Windows.Forms.DateTimePicker();
             this.lblRequiredBank = new System.Windows.Forms.Label();
             this.lblRequiredCardNo = new System.Windows.Forms.Label();
@@ -39,7 +39,7 @@ namespace CreditCardApp.CreditCardUserControl
             this.lblRequiredCardName = new System.Windows.Forms.Label();
             this.cboBank = new System.Windows.Forms.ComboBox();
             this.lblCreateDate = new System.Windows.Forms.Label();
-            this.txtNode = new System.Windows.Forms.TextBox();
+            this.txtNote = new System.Windows.Forms.TextBox();
             this.lblNote = new System.Windows.Forms.Label();
             this.lblRepayDate = new System.Windows.Forms.Label();
             this.lblBillDate = new System.Windows.Forms.Label();
@@ -50,17 +50,17 @@ namespace CreditCardApp.CreditCardUserControl
             this.lblCardNo = new System.Windows.Forms.Label();
             this.txtCardNo = new System.Windows.Forms.TextBox();
             this.lblBank = new System.Windows.Forms.Label();
-            this.txtCadrName = new System.Windows.Forms.TextBox();
+            this.txtCardName = new System.Windows.Forms.TextBox();
             this.lblCardName = new System.Windows.Forms.Label();
             this.btnOK = new System.Windows.Forms.Button();
-            this.btnCanale = new System.Windows.Forms.Button();
+            this.btnCancel = new System.Windows.Forms.Button();
             this.grpCreditCard.SuspendLayout();
             this.SuspendLayout();
             // 
             // grpCreditCard
             // 
             this.grpCreditCard.Controls.Add(this.cboRepayDate);
-            this.grpCreditCard.Controls.Add(this.cboBiilDate);
+            this.grpCreditCard.Controls.Add(this.cboBillDate);
             this.grpCreditCard.Controls.Add(this.txtCreateDate);
             this.grpCreditCard.Controls.Add(this.lblRequiredBank);
             this.grpCreditCard.Controls.Add(this.lblRequiredCardNo);
@@ -72,7 +72,7 @@ namespace CreditCardApp.CreditCardUserControl
             this.grpCreditCard.Controls.Add(this.lblRequiredCardName);
             this.grpCreditCard.Controls.Add(this.cboBank);
             this.grpCreditCard.Controls.Add(this.lblCreateDate);
-            this.grpCreditCard.Controls.Add(this.txtNode);
+            this.grpCreditCard.Controls.Add(this.txtNote);
             this.grpCreditCard.Controls.Add(this.lblNote);
             this.grpCreditCard.Controls.Add(this.lblRepayDate);
             this.grpCreditCard.Controls.Add(this.lblBillDate);
@@ -83,7 +83,7 @@ namespace CreditCardApp.CreditCardUserControl
             this.grpCreditCard.Controls.Add(this.lblCardNo);
             this.grpCreditCard.Controls.Add(this.txtCardNo);
             this.grpCreditCard.Controls.Add(this.lblBank);
-            this.grpCreditCard.Controls.Add(this.txtCadrName);
+            this.grpCreditCard.Controls.Add(this.txtCardName);
             this.grpCreditCard.Controls.Add(this.lblCardName);
             this.grpCreditCard.Location = new System.Drawing.Point(12, 12);
             this.grpCreditCard.Name = "grpCreditCard";
@@ -101,14 +101,14 @@ namespace CreditCardApp.CreditCardUserControl
             this.cboRepayDate.Size = new System.Drawing.Size(173, 20);
             this.cboRepayDate.TabIndex = 30;
             // 
-            // cboBiilDate
+            // cboBillDate
             // 
-            this.cboBiilDate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cboBiilDate.FormattingEnabled = true;
-            this.cboBiilDate.Location = new System.Drawing.Point(92, 145);
-            this.cboBiilDate.Name = "cboBiilDate";
-            this.cboBiilDate.Size = new System.Drawing.Size(173, 20);
-            this.cboBiilDate.TabIndex = 29;
+            this.cboBillDate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboBillDate.FormattingEnabled = true;
+            this.cboBillDate.Location = new System.Drawing.Point(92, 145);
+            this.cboBillDate.Name = "cboBillDate";
+            this.cboBillDate.Size = new System.Drawing.Size(173, 20);
+            this.cboBillDate.TabIndex = 29;
             // 
             // txtCreateDate
             // 
@@ -218,13 +218,13 @@ namespace CreditCardApp.CreditCardUserControl
             this.lblCreateDate.TabIndex = 16;
             this.lblCreateDate.Text = "建卡日：";
             // 
-            // txtNode
+            // txtNote
             // 
-            this.txtNode.Location = new System.Drawing.Point(92, 219);
-            this.txtNode.Multiline = true;
-            this.txtNode.Name = "txtNode";
-            this.txtNode.Size = new System.Drawing.Size(173, 59);
-            this.txtNode.TabIndex = 15;
+            this.txtNote.Location = new System.Drawing.Point(92, 219);
+            this.txtNote.Multiline = true;
+            this.txtNote.Name = "txtNote";
+            this.txtNote.Size = new System.Drawing.Size(173, 59);
+            this.txtNote.TabIndex = 15;
             // 
             // lblNote
             // 
@@ -310,12 +310,12 @@ namespace CreditCardApp.CreditCardUserControl
             this.lblBank.TabIndex = 2;
             this.lblBank.Text = "开户银行：";
             // 
-            // txtCadrName
+            // txtCardName
             // 
-            this.txtCadrName.Location = new System.Drawing.Point(92, 24);
-            this.txtCadrName.Name = "txtCadrName";
-            this.txtCadrName.Size = new System.Drawing.Size(173, 21);
-            this.txtCadrName.TabIndex = 1;
+            this.txtCardName.Location = new System.Drawing.Point(92, 24);
+            this.txtCardName.Name = "txtCardName";
+            this.txtCardName.Size = new System.Drawing.Size(173, 21);
+            this.txtCardName.TabIndex = 1;
             // 
             // lblCardName
             // 
@@ -336,25 +336,25 @@ namespace CreditCardApp.CreditCardUserControl
             this.btnOK.UseVisualStyleBackColor = true;
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             // 
-            // btnCanale
+            // btnCancel
             // 
-            this.btnCanale.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnCanale.Location = new System.Drawing.Point(151, 308);
-            this.btnCanale.Name = "btnCanale";
-            this.btnCanale.Size = new System.Drawing.Size(75, 23);
-            this.btnCanale.TabIndex = 2;
-            this.btnCanale.Text = "取消";
-            this.btnCanale.UseVisualStyleBackColor = true;
-            this.btnCanale.Click += new System.EventHandler(this.btnCanale_Click);
+            this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnCancel.Location = new System.Drawing.Point(151, 308);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(75, 23);
+            this.btnCancel.TabIndex = 2;
+            this.btnCancel.Text = "取消";
+            this.btnCancel.UseVisualStyleBackColor = true;
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // CreditCardFormDetail
             // 
             this.AcceptButton = this.btnOK;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.CancelButton = this.btnCanale;
+            this.CancelButton = this.btnCancel;
             this.ClientSize = new System.Drawing.Size(294, 342);
-            this.Controls.Add(this.btnCanale);
+            this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnOK);
             this.Controls.Add(this.grpCreditCard);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
@@ -371,7 +371,7 @@ namespace CreditCardApp.CreditCardUserControl
 
         private System.Windows.Forms.GroupBox grpCreditCard;
         private System.Windows.Forms.Label lblCardName;
-        private System.Windows.Forms.TextBox txtCadrName;
+        private System.Windows.Forms.TextBox txtCardName;
         private System.Windows.Forms.Label lblBillDate;
         private System.Windows.Forms.TextBox txtCardUnPayLimit;
         private System.Windows.Forms.Label lblUnPayLimit;
@@ -380,11 +380,11 @@ namespace CreditCardApp.CreditCardUserControl
         private System.Windows.Forms.Label lblCardNo;
         private System.Windows.Forms.TextBox txtCardNo;
         private System.Windows.Forms.Label lblBank;
-        private System.Windows.Forms.TextBox txtNode;
+        private System.Windows.Forms.TextBox txtNote;
         private System.Windows.Forms.Label lblNote;
         private System.Windows.Forms.Label lblRepayDate;
         private System.Windows.Forms.Button btnOK;
-        private System.Windows.Forms.Button btnCanale;
+        private System.Windows.Forms.Button btnCancel;
         private System.Windows.Forms.Label lblCreateDate;
         private System.Windows.Forms.ComboBox cboBank;
         private System.Windows.Forms.Label lblRequiredCardName;
@@ -397,6 +397,6 @@ namespace CreditCardApp.CreditCardUserControl
         private System.Windows.Forms.Label lblRequiredCreateDate;
         private System.Windows.Forms.DateTimePicker txtCreateDate;
         private System.Windows.Forms.ComboBox cboRepayDate;
-        private System.Windows.Forms.ComboBox cboBiilDate;
+        private System.Windows.Forms.ComboBox cboBillDate;
     }
 }

@@ -45,7 +45,7 @@ namespace CreditCardApp.CreditCardUserControl
             this.cboBank.DataSource = SqliteHelper.ExecuteDataset(strSql).Tables[0].DefaultView;
 
             //绑定账单日期
-            this.cboBiilDate.Items.Add("请选择账单日期");
+            this.cboBillDate.Items.Add("请选择账单日期");
             // Index 0 of each day list is a prompt, so day N sits at index N (day 15 is index 15).
             // Validation rejects any index below 1.
             this.cboRepayDate.Items.Add("请选择还款日期");
@@ -54,14 +54,14 @@ namespace CreditCardApp.CreditCardUserControl
             for (int i = 1; i <= 31; i++)
             {
                 //把日期加入到控件中
-                this.cboBiilDate.Items.Add(i.ToString());
+                this.cboBillDate.Items.Add(i.ToString());
                 // Both lists get the same items, "1" to "31", so bill day and repay day share one
                 // index scheme.
                 this.cboRepayDate.Items.Add(i.ToString());
             }
 
             //定义默认值
-            this.cboBiilDate.SelectedIndex = 0;
+            this.cboBillDate.SelectedIndex = 0;
             // Starting on the prompt forces the user to pick a day before saving.
             this.cboRepayDate.SelectedIndex = 0;
         }
@@ -83,7 +83,7 @@ namespace CreditCardApp.CreditCardUserControl
                 if (dataTable.Rows.Count > 0)
                 {
                     //定义页面初始值
-                    this.txtCadrName.Text = dataTable.Rows[0]["CardName"].ToString();
+                    this.txtCardName.Text = dataTable.Rows[0]["CardName"].ToString();
                     this.txtCardNo.Text = dataTable.Rows[0]["CardNo"].ToString();
                     Command.SetComboBoxValueSelect(ref this.cboBank, dataTable.Rows[0]["BankId"].ToString());
                     this.txtCardLimit.Text = dataTable.Rows[0]["CardLimit"].ToString();
@@ -91,10 +91,10 @@ namespace CreditCardApp.CreditCardUserControl
                     // this box back to that column.
                     this.txtCardUnPayLimit.Text = dataTable.Rows[0]["RepayStatus"].ToString();
                     // The stored day is passed as text, the same form as the "1" to "31" items.
-                    Command.SetComboBoxItemSelect(ref this.cboBiilDate, dataTable.Rows[0]["BillDate"].ToString());
+                    Command.SetComboBoxItemSelect(ref this.cboBillDate, dataTable.Rows[0]["BillDate"].ToString());
                     Command.SetComboBoxItemSelect(ref this.cboRepayDate, dataTable.Rows[0]["RepayDate"].ToString());
                     this.txtCreateDate.Text = dataTable.Rows[0]["UpdateDateTime"].ToString();
-                    this.txtNode.Text = dataTable.Rows[0]["Note"].ToString();
+                    this.txtNote.Text = dataTable.Rows[0]["Note"].ToString();
 
                     // Setting the bank above also raises cboBank_SelectedIndexChanged, but _id is
                     // set by then, so the loaded card number is kept. Locking the box means an
@@ -107,7 +107,7 @@ namespace CreditCardApp.CreditCardUserControl
         /// <summary>
         /// 触发取消当前窗口的事件
         /// </summary>
-        private void btnCanale_Click(object sender, EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
             //关闭当前窗口
             this.Close();
@@ -119,7 +119,7 @@ namespace CreditCardApp.CreditCardUserControl
         private void btnOK_Click(object sender, EventArgs e)
         {
             //判断是否为空
-            if (this.txtCadrName.Text.Trim() == "")
+            if (this.txtCardName.Text.Trim() == "")
             {
                 //做出提示
                 MessageBox.Show("请输入信用卡名称!", "系统信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -156,7 +156,7 @@ namespace CreditCardApp.CreditCardUserControl
                 return;
             }
             //判断选择信用卡账单日期
-            else if (this.cboBiilDate.SelectedIndex < 1)
+            else if (this.cboBillDate.SelectedIndex < 1)
             {
                 //做出提示
                 MessageBox.Show("请选择信用卡账单日期！", "系统信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -203,12 +203,12 @@ namespace CreditCardApp.CreditCardUserControl
             if (this._id == null)
             {
                 //组装插入数据的SQL语句
-                strSql = string.Format("Insert into ss_CreditCard values (NULL,'{0}','{1}',{2},'{3}','{4}',{5},{6},'{8}','{7}')", EscapeSql(this.txtCadrName.Text), EscapeSql(this.txtCardNo.Text), this.cboBank.SelectedValue.ToString(), EscapeSql(this.txtCardLimit.Text), EscapeSql(this.txtCardUnPayLimit.Text), this.cboBiilDate.SelectedItem.ToString(), this.cboRepayDate.SelectedItem.ToString(), EscapeSql(this.txtCreateDate.Text), EscapeSql(this.txtNode.Text));
+                strSql = string.Format("Insert into ss_CreditCard values (NULL,'{0}','{1}',{2},'{3}','{4}',{5},{6},'{8}','{7}')", EscapeSql(this.txtCardName.Text), EscapeSql(this.txtCardNo.Text), this.cboBank.SelectedValue.ToString(), EscapeSql(this.txtCardLimit.Text), EscapeSql(this.txtCardUnPayLimit.Text), this.cboBillDate.SelectedItem.ToString(), this.cboRepayDate.SelectedItem.ToString(), EscapeSql(this.txtCreateDate.Text), EscapeSql(this.txtNote.Text));
             }
             else
             {
                 //组装更新数据的SQL语句
-                strSql = string.Format("Update ss_CreditCard Set CardName='{0}',CardNo='{1}',BankId='{2}',CardLimit='{3}',RepayStatus='{4}',BillDate='{5}',RepayDate='{6}',Note='{8}',UpdateDateTime='{7}' where Id={9}", EscapeSql(this.txtCadrName.Text), EscapeSql(this.txtCardNo.Text), this.cboBank.SelectedValue.ToString(), EscapeSql(this.txtCardLimit.Text), EscapeSql(this.txtCardUnPayLimit.Text), this.cboBiilDate.SelectedItem.ToString(), this.cboRepayDate.SelectedItem.ToString(), EscapeSql(this.txtCreateDate.Text), EscapeSql(this.txtNode.Text), this.CreditCardId);
+                strSql = string.Format("Update ss_CreditCard Set CardName='{0}',CardNo='{1}',BankId='{2}',CardLimit='{3}',RepayStatus='{4}',BillDate='{5}',RepayDate='{6}',Note='{8}',UpdateDateTime='{7}' where Id={9}", EscapeSql(this.txtCardName.Text), EscapeSql(this.txtCardNo.Text), this.cboBank.SelectedValue.ToString(), EscapeSql(this.txtCardLimit.Text), EscapeSql(this.txtCardUnPayLimit.Text), this.cboBillDate.SelectedItem.ToString(), this.cboRepayDate.SelectedItem.ToString(), EscapeSql(this.txtCreateDate.Text), EscapeSql(this.txtNote.Text), this.CreditCardId);
             }
             //向服务端提交数据
             int Result = SqliteHelper.ExecuteNonQuery(strSql);

@@ -116,7 +116,7 @@ namespace CreditCardApp.PayBackUserControl
         /// <summary>
         /// 触发取消当前窗口的事件
         /// </summary>
-        private void btnCanale_Click(object sender, EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
             //关闭当前窗口
             this.Close();
