@@ -13,7 +13,7 @@ namespace CreditCardApp
         /// Rows per page, used both for the page count and for LIMIT/OFFSET; page 3 gives OFFSET
         /// (3-1)*20 = 40, rows 41 to 60.
         /// </summary>
-        int pageCount = 20;//每页显示条数
+        int pageSize = 20;//每页显示条数
         /// <summary>
         /// Order matters: the filter lists must be filled before the page count reads their
         /// SelectedIndex, and the page list must be filled before the load parses the selected
@@ -94,20 +94,20 @@ namespace CreditCardApp
             //计算总页数
             int dataCount = int.Parse(SqliteHelper.ExecuteScalar(sql).ToString());
             // Rounds up: 45 records give 45/20 = 2 with remainder 5, so 3 pages.
-            int pageCout = dataCount / pageCount;
-            if (dataCount % pageCount != 0)
+            int pageCount = dataCount / pageSize;
+            if (dataCount % pageSize != 0)
             {
-                pageCout++;
+                pageCount++;
             }
             // Zero records still yield page 1, so the page list is never empty and the offset
             // parse in the load always has an item.
-            if (pageCout == 0)
+            if (pageCount == 0)
             {
-                pageCout = 1;
+                pageCount = 1;
             }
             //下拉列表数据
             cbPage.Items.Clear();
-            for (int i = 1; i <= pageCout; i++)
+            for (int i = 1; i <= pageCount; i++)
             {
                 cbPage.Items.Add(i.ToString());
             }
@@ -148,7 +148,7 @@ left join ConsumeType as ct on cd.Type=ct.Id";
             //排序
             oriSql += " order by date(cd.ConsumeDate) DESC, cd.Id";
             //每页数量
-            oriSql += string.Format(" limit {0} OFFSET {1}", pageCount, (int.Parse(cbPage.SelectedItem.ToString()) - 1) * pageCount);
+            oriSql += string.Format(" limit {0} OFFSET {1}", pageSize, (int.Parse(cbPage.SelectedItem.ToString()) - 1) * pageSize);
             //页面赋值
             dgvList.DataSource = SqliteHelper.ExecuteDataset(oriSql).Tables[0].DefaultView;
             // Total over all pages, not just the 20 shown.
@@ -159,7 +159,7 @@ left join ConsumeType as ct on cd.Type=ct.Id";
         /// 更新复核状态
         /// </summary>
         /// <param name="ids"></param>
-        private void UpdateConsumeDetailRecheckFalse(string ids)
+        private void UpdateConsumeDetailRecheck(string ids)
         {
             //SQL语句
             string sql = string.Format(@"update ConsumeDetail set IsRecheck=1 where Id in ({0})", ids);
@@ -272,7 +272,7 @@ left join ConsumeType as ct on cd.Type=ct.Id";
                 // Guards against an update with an empty IN list.
                 if (ids.Trim() != "")
                 {
-                    UpdateConsumeDetailRecheckFalse(ids);
+                    UpdateConsumeDetailRecheck(ids);
                 }
             }
         }

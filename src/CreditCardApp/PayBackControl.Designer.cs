@@ -37,7 +37,7 @@ namespace CreditCardApp
             this.ToolStripDelete = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.ToolStripSelectAll = new System.Windows.Forms.ToolStripButton();
-            this.ToolStripOther = new System.Windows.Forms.ToolStripButton();
+            this.ToolStripReverseSelection = new System.Windows.Forms.ToolStripButton();
             this.ToolStripNotSelection = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripLabel2 = new System.Windows.Forms.ToolStripLabel();
@@ -78,7 +78,7 @@ namespace CreditCardApp
             this.ToolStripDelete,
             this.toolStripSeparator1,
             this.ToolStripSelectAll,
-            this.ToolStripOther,
+            this.ToolStripReverseSelection,
             this.ToolStripNotSelection,
             this.toolStripSeparator2,
             this.toolStripLabel2,
@@ -134,14 +134,14 @@ namespace CreditCardApp
             this.ToolStripSelectAll.Text = "全选";
             this.ToolStripSelectAll.Click += new System.EventHandler(this.ToolStripSelectAll_Click);
             // 
-            // ToolStripOther
+            // ToolStripReverseSelection
             // 
-            this.ToolStripOther.Image = ((System.Drawing.Image)(resources.GetObject("ToolStripOther.Image")));
-            this.ToolStripOther.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.ToolStripOther.Name = "ToolStripOther";
-            this.ToolStripOther.Size = new System.Drawing.Size(52, 22);
-            this.ToolStripOther.Text = "反选";
-            this.ToolStripOther.Click += new System.EventHandler(this.ToolStripOther_Click);
+            this.ToolStripReverseSelection.Image = ((System.Drawing.Image)(resources.GetObject("ToolStripReverseSelection.Image")));
+            this.ToolStripReverseSelection.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.ToolStripReverseSelection.Name = "ToolStripReverseSelection";
+            this.ToolStripReverseSelection.Size = new System.Drawing.Size(52, 22);
+            this.ToolStripReverseSelection.Text = "反选";
+            this.ToolStripReverseSelection.Click += new System.EventHandler(this.ToolStripReverseSelection_Click);
             // 
             // ToolStripNotSelection
             // 
@@ -426,7 +426,7 @@ namespace CreditCardApp
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripLabel toolStripLabel2;
         private System.Windows.Forms.ToolStripButton ToolStripSelectAll;
-        private System.Windows.Forms.ToolStripButton ToolStripOther;
+        private System.Windows.Forms.ToolStripButton ToolStripReverseSelection;
         private System.Windows.Forms.ToolStripButton ToolStripNotSelection;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripLabel toolStripLabel1;

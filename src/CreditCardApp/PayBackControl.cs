@@ -31,7 +31,7 @@ namespace CreditCardApp
             // 加载过滤条件
             LoadAllFilter();
             // 计算当前需显示的页码
-            CaculatePageNumber();
+            CalculatePageNumber();
             // 加载显示列表
             LoadAllPayBackDetail();
         }
@@ -85,7 +85,7 @@ namespace CreditCardApp
         /// <remarks>
         /// <para>依据查询条件（表示全部数据量），判定页码</para>
         /// </remarks>
-        private void CaculatePageNumber()
+        private void CalculatePageNumber()
         {
             // 条件做成
             string cmdText = @"Select count(*) From PayBack a Where 1=1 ";
@@ -136,26 +136,26 @@ namespace CreditCardApp
             string cmdText = @"Select ID, BankDesc as Bank, PaybackDate, InAccount, PaybackType, BankAccount, CardCode, CardDesc, RepaymentCode, RepayMentDesc, CardNo, OutputAccount, Money
                                 From PayBack a Where 1=1 ";
             // 统计SQL
-            string cmdTextCouont = "Select count(*) From PayBack a Where 1=1 ";
+            string cmdTextCount = "Select count(*) From PayBack a Where 1=1 ";
 
             if (BankFilterComboBox.SelectedIndex > 0)
             {
                 cmdText += string.Format(@" And a.BankDesc = '{0}' ", BankFilterComboBox.SelectedItem.ToString());
-                cmdTextCouont += string.Format(@" And a.BankDesc = '{0}' ", BankFilterComboBox.SelectedItem.ToString());
+                cmdTextCount += string.Format(@" And a.BankDesc = '{0}' ", BankFilterComboBox.SelectedItem.ToString());
             }
 
             if (BankAccountFilterComboBox.SelectedIndex > 0)
             {
                 cmdText += string.Format(@" And (a.OutputAccount = '{0}' Or a.PaybackType = '{0}') ",
                     BankAccountFilterComboBox.SelectedItem.ToString().Split(':')[1]);
-                cmdTextCouont += string.Format(@" And (a.OutputAccount = '{0}' Or a.PaybackType = '{0}') ",
+                cmdTextCount += string.Format(@" And (a.OutputAccount = '{0}' Or a.PaybackType = '{0}') ",
                     BankAccountFilterComboBox.SelectedItem.ToString().Split(':')[1]);
             }
 
             if (PaybackTypeFilterComboBox.SelectedIndex > 0)
             {
                 cmdText += string.Format(@" And a.PaybackType = '{0}' ", PaybackTypeFilterComboBox.SelectedItem.ToString());
-                cmdTextCouont += string.Format(@" And a.PaybackType = '{0}' ", PaybackTypeFilterComboBox.SelectedItem.ToString());
+                cmdTextCount += string.Format(@" And a.PaybackType = '{0}' ", PaybackTypeFilterComboBox.SelectedItem.ToString());
             }
 
             cmdText += @" Order By PaybackDate, Bank, PaybackType, BankAccount DESC, ID ";
@@ -168,7 +168,7 @@ namespace CreditCardApp
 
 
             // 记录数统计
-            allCountLabel.Text = SqliteHelper.ExecuteScalar(cmdTextCouont).ToString();
+            allCountLabel.Text = SqliteHelper.ExecuteScalar(cmdTextCount).ToString();
             label1.Visible = allCountLabel.Text.Trim() == "" ? false : true;
         }
 
@@ -183,7 +183,7 @@ namespace CreditCardApp
         /// <para>按id删除还款记录</para>
         /// </remarks>
         /// <param name="id">引号括起、逗号分隔的ID</param>
-        private void DeleteOnecreditCardInfo(string id)
+        private void DeletePayBackByIds(string id)
         {
             string cmdText = string.Format(@"Delete From PayBack Where id in ({0})", id);
             int delCount = SqliteHelper.ExecuteNonQuery(cmdText);
@@ -192,7 +192,7 @@ namespace CreditCardApp
                 // 加载过滤条件
                 LoadAllFilter();
                 // 计算当前需显示的页码
-                CaculatePageNumber();
+                CalculatePageNumber();
                 // 显示对象还款
                 LoadAllPayBackDetail();
             }
@@ -209,7 +209,7 @@ namespace CreditCardApp
         /// <para>按cardDesc删除还款记录</para>
         /// </remarks>
         /// <param name="cardDesc">CardDesc</param>
-        private void DeleteOnecreditCardInfoByCardDesc(string cardDesc)
+        private void DeletePayBackByCardDesc(string cardDesc)
         {
             string cmdText = string.Format(@"Delete From PayBack Where CardDesc = '{0}'", cardDesc);
             int delCount = SqliteHelper.ExecuteNonQuery(cmdText);
@@ -218,7 +218,7 @@ namespace CreditCardApp
                 // 加载过滤条件
                 LoadAllFilter();
                 // 计算当前需显示的页码
-                CaculatePageNumber();
+                CalculatePageNumber();
                 // 显示对象还款
                 LoadAllPayBackDetail();
             }
@@ -232,20 +232,20 @@ namespace CreditCardApp
         #region 事件处理函数
 
         /// <summary>
-        /// AddTSButton 点击事件处理函数
+        /// ToolStripAdd 点击事件处理函数
         /// </summary>
         /// <remarks>
-        /// <para>AddTSButton 点击事件处理函数</para>
+        /// <para>ToolStripAdd 点击事件处理函数</para>
         /// </remarks>
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void ToolStripAdd_Click(object sender, EventArgs e)
         {
-            PayBackUserControl.PayBackFormDetail payBackUserControl = new PayBackUserControl.PayBackFormDetail();
-            payBackUserControl.FormClosed += this.PayBackFormDetailFormClosed;
+            PayBackUserControl.PayBackFormDetail payBackForm = new PayBackUserControl.PayBackFormDetail();
+            payBackForm.FormClosed += this.PayBackFormDetailFormClosed;
 
-            payBackUserControl.ShowDialog(this.ParentForm);
-            payBackUserControl.Dispose();
+            payBackForm.ShowDialog(this.ParentForm);
+            payBackForm.Dispose();
         }
 
         /// <summary>
@@ -263,16 +263,16 @@ namespace CreditCardApp
                 // 加载过滤条件
                 LoadAllFilter();
                 // 计算当前需显示的页码
-                CaculatePageNumber();
+                CalculatePageNumber();
                 // 显示对象还款
                 LoadAllPayBackDetail();
             }
         }
         /// <summary>
-        /// EditTSButton 点击事件处理函数
+        /// ToolStripEdit 点击事件处理函数
         /// </summary>
         /// <remarks>
-        /// <para>EditTSButton 点击事件处理函数</para>
+        /// <para>ToolStripEdit 点击事件处理函数</para>
         /// </remarks>
         /// <param name="sender"></param>
         /// <param name="e"></param>
@@ -280,13 +280,13 @@ namespace CreditCardApp
         {
             if (MainDataGridView.SelectedRows.Count > 0)
             {
-                PayBackUserControl.PayBackFormDetail payBackUserControl = new PayBackUserControl.PayBackFormDetail();
+                PayBackUserControl.PayBackFormDetail payBackForm = new PayBackUserControl.PayBackFormDetail();
                 DataGridViewRow dr = MainDataGridView.SelectedRows[0];
-                payBackUserControl.Id = dr.Cells[@"ID"].Value.ToString();
-                payBackUserControl.LoadCurrentPayBackDetail();
-                payBackUserControl.FormClosed += this.PayBackFormDetailFormClosed;
-                payBackUserControl.ShowDialog(this.ParentForm);
-                payBackUserControl.Dispose();
+                payBackForm.Id = dr.Cells[@"ID"].Value.ToString();
+                payBackForm.LoadCurrentPayBackDetail();
+                payBackForm.FormClosed += this.PayBackFormDetailFormClosed;
+                payBackForm.ShowDialog(this.ParentForm);
+                payBackForm.Dispose();
             }
         }
 
@@ -302,21 +302,21 @@ namespace CreditCardApp
         {
             if (e.RowIndex != -1)
             {
-                PayBackUserControl.PayBackFormDetail payBackUserControl = new PayBackUserControl.PayBackFormDetail();
+                PayBackUserControl.PayBackFormDetail payBackForm = new PayBackUserControl.PayBackFormDetail();
                 DataGridViewRow dr = MainDataGridView.Rows[e.RowIndex];
-                payBackUserControl.Id = dr.Cells[@"ID"].Value.ToString();
-                payBackUserControl.LoadCurrentPayBackDetail();
-                payBackUserControl.FormClosed += this.PayBackFormDetailFormClosed;
-                payBackUserControl.ShowDialog(this.ParentForm);
-                payBackUserControl.Dispose();
+                payBackForm.Id = dr.Cells[@"ID"].Value.ToString();
+                payBackForm.LoadCurrentPayBackDetail();
+                payBackForm.FormClosed += this.PayBackFormDetailFormClosed;
+                payBackForm.ShowDialog(this.ParentForm);
+                payBackForm.Dispose();
             }
         }
 
         /// <summary>
-        /// DeleteTSButton 点击事件处理函数
+        /// ToolStripDelete 点击事件处理函数
         /// </summary>
         /// <remarks>
-        /// <para>DeleteTSButton 点击事件处理函数</para>
+        /// <para>ToolStripDelete 点击事件处理函数</para>
         /// </remarks>
         /// <param name="sender"></param>
         /// <param name="e"></param>
@@ -340,11 +340,11 @@ namespace CreditCardApp
 
             if (dr == DialogResult.Yes)
             {
-                string checkedRow = SingCheckedRow();
+                string checkedRow = GetCheckedIds();
 
                 if (checkedRow.Trim() != "")
                 {
-                    DeleteOnecreditCardInfo(checkedRow);
+                    DeletePayBackByIds(checkedRow);
                 }
             }
         }
@@ -360,7 +360,7 @@ namespace CreditCardApp
         private void BankFilterComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             // 计算当前需显示的页码
-            CaculatePageNumber();
+            CalculatePageNumber();
             // 加载显示列表
             LoadAllPayBackDetail();
         }
@@ -376,7 +376,7 @@ namespace CreditCardApp
         private void BankAccountFilterComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             // 计算当前需显示的页码
-            CaculatePageNumber();
+            CalculatePageNumber();
             // 加载显示列表
             LoadAllPayBackDetail();
         }
@@ -392,7 +392,7 @@ namespace CreditCardApp
         private void PaybackTypeFilterComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             // 计算当前需显示的页码
-            CaculatePageNumber();
+            CalculatePageNumber();
             // 加载显示列表
             LoadAllPayBackDetail();
         }
@@ -414,7 +414,7 @@ namespace CreditCardApp
         /// 返回选择的ID
         /// </summary>
         /// <returns></returns>
-        private string SingCheckedRow()
+        private string GetCheckedIds()
         {
             StringBuilder returnValue = new StringBuilder();
 
@@ -480,7 +480,7 @@ namespace CreditCardApp
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void ToolStripOther_Click(object sender, EventArgs e)
+        private void ToolStripReverseSelection_Click(object sender, EventArgs e)
         {
             if (MainDataGridView.Rows.Count > 0)
             {
