@@ -153,7 +153,7 @@ left join ConsumeType as ct on cd.Type=ct.Id";
             dgvList.DataSource = SqliteHelper.ExecuteDataset(oriSql).Tables[0].DefaultView;
             // Total over all pages, not just the 20 shown.
             lblCount.Text = SqliteHelper.ExecuteScalar(countSql).ToString();
-            lblTitle.Visible = lblCount.Text.Trim() == "" ? false : true;
+            lblTitle.Visible = lblCount.Text.Trim() != "";
         }
         /// <summary>
         /// 更新复核状态

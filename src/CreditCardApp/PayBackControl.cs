@@ -169,7 +169,7 @@ namespace CreditCardApp
 
             // 记录数统计
             allCountLabel.Text = SqliteHelper.ExecuteScalar(cmdTextCount).ToString();
-            label1.Visible = allCountLabel.Text.Trim() == "" ? false : true;
+            label1.Visible = allCountLabel.Text.Trim() != "";
         }
 
         #endregion 视图处理函数

@@ -461,7 +461,7 @@ namespace CreditCardApp
             this.dgvResult.DataSource = dt.DefaultView;
             //3.显示记录数
             this.lblResultCount.Text = SqliteHelper.ExecuteScalar(strRowNumberSql).ToString();
-            this.lblResultCountTips.Visible = this.lblResultCount.Text.Trim() == "" ? false : true;
+            this.lblResultCountTips.Visible = this.lblResultCount.Text.Trim() != "";
             if (!this.lblResultCountTips.Visible)
             {
                 // Moves the hint up when the count caption is hidden.

@@ -241,7 +241,7 @@ namespace CreditCardApp.CreditCardUserControl
             if (this.cboBank.SelectedIndex > 0 && this._id == null)
             {
                 //定义信用卡卡号
-                this.txtCardNo.Text = this.cboBank.Text.ToString() + '[';
+                this.txtCardNo.Text = this.cboBank.Text + '[';
             }
         }
     }
