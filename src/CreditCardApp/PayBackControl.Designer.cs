@@ -52,7 +52,7 @@ namespace CreditCardApp
             this.label3 = new System.Windows.Forms.Label();
             this.allCountLabel = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
-            this.Col_No = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.Col_Check = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.Col_ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Col_Bank = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Col_PaybackDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -204,7 +204,7 @@ namespace CreditCardApp
             this.MainDataGridView.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.None;
             this.MainDataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.MainDataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.Col_No,
+            this.Col_Check,
             this.Col_ID,
             this.Col_Bank,
             this.Col_PaybackDate,
@@ -279,14 +279,14 @@ namespace CreditCardApp
             this.label1.TabIndex = 7;
             this.label1.Text = "表格記錄總數:";
             // 
-            // Col_No
+            // Col_Check
             // 
-            this.Col_No.HeaderText = "";
-            this.Col_No.Name = "Col_No";
-            this.Col_No.ReadOnly = true;
-            this.Col_No.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.Col_No.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.Col_No.Width = 40;
+            this.Col_Check.HeaderText = "";
+            this.Col_Check.Name = "Col_Check";
+            this.Col_Check.ReadOnly = true;
+            this.Col_Check.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.Col_Check.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.Col_Check.Width = 40;
             // 
             // Col_ID
             // 
@@ -439,7 +439,7 @@ namespace CreditCardApp
         private System.Windows.Forms.ToolStripComboBox PaybackTypeFilterComboBox;
         private System.Windows.Forms.ToolStripLabel toolStripLabel4;
         private System.Windows.Forms.ToolStripComboBox BankAccountFilterComboBox;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn Col_No;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn Col_Check;
         private System.Windows.Forms.DataGridViewTextBoxColumn Col_ID;
         private System.Windows.Forms.DataGridViewTextBoxColumn Col_Bank;
         private System.Windows.Forms.DataGridViewTextBoxColumn Col_PaybackDate;
