@@ -51,7 +51,6 @@ namespace CreditCardApp
         /// </summary>
         /// <param name="currentComboBox">ComboBox组建</param>
         /// <param name="keyValue">要设定的值</param>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void SetComboBoxValueSelect(ref ComboBox currentComboBox, string keyValue)
         {
             // Clearing first means a key that is not in the list leaves no earlier item selected.
@@ -65,7 +64,6 @@ namespace CreditCardApp
         /// </summary>
         /// <param name="currentComboBox">ComboBox组建</param>
         /// <param name="keyValue">要设定的值</param>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void SetComboBoxValueSelect(ref ComboBox currentComboBox, int keyValue)
         {
             // The number is matched as its ToString() text in the current culture.
@@ -78,7 +76,6 @@ namespace CreditCardApp
         /// </summary>
         /// <param name="currentComboBox">ComboBox组建</param>
         /// <param name="keyText">要设定的文字</param>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void SetComboBoxItemSelect(ref ComboBox currentComboBox, string keyText)
         {
             // Same reset as above; here the text is compared with the items themselves rather than
@@ -92,7 +89,6 @@ namespace CreditCardApp
         /// </summary>
         /// <param name="currentComboBox">ComboBox组建</param>
         /// <param name="keyText">要设定的文字</param>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void SetComboBoxItemSelect(ref ComboBox currentComboBox, int keyText)
         {
             SetComboBoxItemSelect(ref currentComboBox, keyText.ToString());
@@ -103,7 +99,6 @@ namespace CreditCardApp
         /// </summary>
         /// <param name="splitContainer">splitContainer视窗</param>
         /// <param name="userControl">userControl组建</param>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void AddContainerControl(SplitContainer splitContainer, UserControl userControl)
         {
             // Earlier content is removed but not disposed, so only one page sits in Panel2 at a
@@ -117,7 +112,6 @@ namespace CreditCardApp
         /// 是否关闭编辑银行资料视窗
         /// </summary>
         /// <param name="boolValue">true : 关闭 , false : 不关闭</param>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void SetBankFormDetailChange(bool boolValue)
         {
             bankFormDetailChange = boolValue;
@@ -127,7 +121,6 @@ namespace CreditCardApp
         /// 是否关闭编辑银行资料视窗
         /// </summary>
         /// <returns>true : 关闭 , false : 不关闭</returns>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool BankFormDetailIsChange()
         {
             return bankFormDetailChange;
@@ -138,7 +131,6 @@ namespace CreditCardApp
         /// 是否关闭编辑信用卡资料视窗
         /// </summary>
         /// <param name="boolValue">true : 关闭 , false : 不关闭</param>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void SetCreditCardFormDetailChange(bool boolValue)
         {
             creditCardFormDetailChange = boolValue;
@@ -148,7 +140,6 @@ namespace CreditCardApp
         /// 是否关闭编辑信用卡资料视窗
         /// </summary>
         /// <returns>true : 关闭 , false : 不关闭</returns>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool CreditCardFormDetailIsChange()
         {
             return creditCardFormDetailChange;
@@ -158,7 +149,6 @@ namespace CreditCardApp
         /// 是否关闭编辑消费记录视窗
         /// </summary>
         /// <param name="boolValue">true : 关闭 , false : 不关闭</param>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void SetConsumeFormDetailChange(bool boolValue)
         {
             consumeFormDetailChange = boolValue;
@@ -168,7 +158,6 @@ namespace CreditCardApp
         /// 是否关闭编辑消费记录视窗
         /// </summary>
         /// <returns>true : 关闭 , false : 不关闭</returns>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool ConsumeFormDetailIsChange()
         {
             return consumeFormDetailChange;
@@ -178,7 +167,6 @@ namespace CreditCardApp
         /// 是否关闭编辑还贷金资料视窗
         /// </summary>
         /// <param name="boolValue">true : 关闭 , false : 不关闭</param>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void SetPayBackFormDetailChange(bool boolValue)
         {
             payBackFormDetailChange = boolValue;
@@ -188,7 +176,6 @@ namespace CreditCardApp
         /// 是否关闭编辑还贷金资料视窗
         /// </summary>
         /// <returns>true : 关闭 , false : 不关闭</returns>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool PayBackFormDetailIsChange()
         {
             return payBackFormDetailChange;

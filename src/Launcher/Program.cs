@@ -12,7 +12,6 @@ namespace Launcher
         /// <summary>
         /// 应用程序的主入口点。
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [STAThread]
         static void Main()
         {

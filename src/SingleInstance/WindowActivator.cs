@@ -17,7 +17,6 @@ namespace SingleInstance
         [DllImport("user32.dll", EntryPoint = "SetForegroundWindow")]
         private static extern bool SetForegroundWindow(IntPtr hWnd);
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static Process FindRunningInstance()
         {
             Process process = Process.GetCurrentProcess();
@@ -39,7 +38,6 @@ namespace SingleInstance
             return null;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void ActivateWindow(Process p)
         {
             // SW_SHOWNORMAL restores a minimized window before it is brought forward.

@@ -4,7 +4,6 @@ namespace CreditCardApp.BankUserControl
     using System.ComponentModel;
     using System.Data;
     using System.Drawing;
-    using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using ProcessMemory;
 
@@ -33,7 +32,6 @@ namespace CreditCardApp.BankUserControl
         private Label requiredMarkLabel;
         private string id;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
             if (disposing && (this.components != null))
@@ -43,7 +41,6 @@ namespace CreditCardApp.BankUserControl
             base.Dispose(disposing);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
             ComponentResourceManager manager = new ComponentResourceManager(typeof(BankFormDetail));
@@ -215,13 +212,11 @@ namespace CreditCardApp.BankUserControl
             base.ResumeLayout(false);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public BankFormDetail()
         {
             this.InitializeComponent();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void LoadCurrentBankDetail()
         {
             // Set Id before calling this. With a null Id, or no matching row, the fields keep
@@ -245,13 +240,11 @@ namespace CreditCardApp.BankUserControl
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void buttonCancel_Click(object sender, EventArgs e)
         {
             base.Close();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void buttonOk_Click(object sender, EventArgs e)
         {
             // Trim first, so a first field holding only spaces counts as empty and nothing is
@@ -266,7 +259,6 @@ namespace CreditCardApp.BankUserControl
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void SaveBankDetail()
         {
             string strSql = "";
@@ -310,12 +302,10 @@ namespace CreditCardApp.BankUserControl
         /// </summary>
         public string Id
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.id;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.id = value;
